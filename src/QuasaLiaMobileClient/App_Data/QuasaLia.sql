@@ -1,0 +1,2 @@
+CREATE TABLE Project (Name text, RecommendCategory text);
+CREATE TABLE ProjectUpdate (Content text);

@@ -1,0 +1,2 @@
+<script runat="server">public QuasaLia.SyroTra.Projects.ProjectShowModel Project;</script>
+<%: Project?.Name %>

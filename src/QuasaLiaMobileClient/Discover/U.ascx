@@ -1,0 +1,2 @@
+<script runat="server">public QuasaLia.SyroTra.ViewModels.UpdateViewModel UpdateViewModel;</script>
+<%: UpdateViewModel?.Content %>
