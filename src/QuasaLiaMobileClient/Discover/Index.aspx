@@ -1,6 +1,6 @@
 <%@ Page CodeFile="Index.aspx.cs" Inherits="Discover_Index" %>
-<%@ Register TagPrefix="q" TagName="P" Src="P.ascx" %>
-<%@ Register TagPrefix="q" TagName="U" Src="U.ascx" %>
+<%@ Register TagPrefix="q" TagName="P" Src="Project.ascx" %>
+<%@ Register TagPrefix="q" TagName="U" Src="Update.ascx" %>
 <head runat="server"/>
 <asp:Label ID="lblProjectCount" runat="server"/>
 <q:U ID="UCRecentUpdate1" runat="server"/><q:U ID="UCRecentUpdate2" runat="server"/><q:U ID="UCRecentUpdate3" runat="server"/>
